@@ -1,0 +1,646 @@
+namespace ZalleTro {
+    /// <summary>
+    /// IChart2DData_Dual Interface
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("2374433F-50F7-4706-91F4-5E30C0FAD431")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IChart2DData_Dual {
+        
+        // Interface: IChart2DData_Dual 
+        // GUID: 2374433F-50F7-4706-91F4-5E30C0FAD431
+        
+        /// <summary>
+        /// FirstPoint. Accessors are excluded for Get.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        int get_FirstPoint([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// FirstPoint. Accessors are excluded for Set.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        void set_FirstPoint([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int pVal);
+        
+        /// <summary>
+        /// LastPoint. Accessors are excluded for Get.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        int get_LastPoint([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// LastPoint. Accessors are excluded for Set.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        void set_LastPoint([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int pVal);
+        
+        /// <summary>
+        /// X. Accessors are excluded for Get.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        double get_X([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int Point);
+        
+        /// <summary>
+        /// X. Accessors are excluded for Set.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        void set_X([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int Point, [System.Runtime.InteropServices.InAttribute()] double pVal);
+        
+        /// <summary>
+        /// Y. Accessors are excluded for Get.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        double get_Y([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int Point);
+        
+        /// <summary>
+        /// Y. Accessors are excluded for Set.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        void set_Y([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int Point, [System.Runtime.InteropServices.InAttribute()] double pVal);
+        
+        /// <summary>
+        /// Load
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        bool Load([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        /// <summary>
+        /// ShiftPoints
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        bool ShiftPoints([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int NumPoints, [System.Runtime.InteropServices.InAttribute()] int Dest, [System.Runtime.InteropServices.InAttribute()] int Src);
+        
+        /// <summary>
+        /// Sort
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        bool Sort();
+        
+        /// <summary>
+        /// Save
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        bool Save([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        /// <summary>
+        /// _Y. Accessors are excluded for Get.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        double get__Y([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int Point);
+        
+        /// <summary>
+        /// _Y. Accessors are excluded for Set.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        void set__Y([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int Point, [System.Runtime.InteropServices.InAttribute()] double pVal);
+        
+        /// <summary>
+        /// CheckNewPoints
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        bool CheckNewPoints(
+                    [System.Runtime.InteropServices.InAttribute()] int Series, 
+                    [System.Runtime.InteropServices.InAttribute()] int NewPoints, 
+                    out bool IsOutsideXMin, 
+                    out bool IsOutsideXMax, 
+                    out bool IsOutsideYMin, 
+                    out bool IsOutsideYMax);
+        
+        /// <summary>
+        /// DrawNewPoints
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        bool DrawNewPoints([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int NewPoints);
+        
+        /// <summary>
+        /// SeriesDisplay. Accessors are excluded for Get.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        DisplayConstants get_SeriesDisplay([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// SeriesDisplay. Accessors are excluded for Set.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        void set_SeriesDisplay([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] DisplayConstants pVal);
+        
+        /// <summary>
+        /// CopyXVectorIn
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        bool CopyXVectorIn(
+                    [System.Runtime.InteropServices.InAttribute()] int Series, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vArray);
+        
+        /// <summary>
+        /// CopyYVectorIn
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        bool CopyYVectorIn(
+                    [System.Runtime.InteropServices.InAttribute()] int Series, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vArray);
+        
+        /// <summary>
+        /// CopyYArrayIn
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        bool CopyYArrayIn([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vArray);
+        
+        /// <summary>
+        /// CopyXVectorOut
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        bool CopyXVectorOut(
+                    [System.Runtime.InteropServices.InAttribute()] int Series, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vArray);
+        
+        /// <summary>
+        /// CopyYVectorOut
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        bool CopyYVectorOut(
+                    [System.Runtime.InteropServices.InAttribute()] int Series, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vArray);
+        
+        /// <summary>
+        /// CopyYArrayOut
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        bool CopyYArrayOut([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vArray);
+        
+        /// <summary>
+        /// UpdateDataValue
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        int UpdateDataValue(
+                    [System.Runtime.InteropServices.InAttribute()] double OldValue, 
+                    [System.Runtime.InteropServices.InAttribute()] double NewValue);
+        
+        /// <summary>
+        /// CheckNewPointsObject
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        Chart2DCheckNewPointsResult CheckNewPointsObject(
+                    [System.Runtime.InteropServices.InAttribute()] int Series, 
+                    [System.Runtime.InteropServices.InAttribute()] int NewPoints);
+        
+        /// <summary>
+        /// LoadURL
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        bool LoadURL([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string URLName);
+        
+        /// <summary>
+        /// Mean
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        double Mean([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// Median
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        double Median([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// StandardDeviation
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        double StandardDeviation([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// AverageDeviation
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        double AverageDeviation([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// DataCount
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        int DataCount([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// DataMax
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        double DataMax([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// DataMin
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        double DataMin([System.Runtime.InteropServices.InAttribute()] int Series);
+        
+        /// <summary>
+        /// SeriesPolynomial
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        bool SeriesPolynomial(
+                    [System.Runtime.InteropServices.InAttribute()] int Series, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Coefficents);
+        
+        /// <summary>
+        /// DataPolynomial
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        bool DataPolynomial(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object xArray, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object yArray, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Coefficents);
+        
+        /// <summary>
+        /// EvaluatePolynomial
+        /// Member of IChart2DData_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        double EvaluatePolynomial(
+                    [System.Runtime.InteropServices.InAttribute()] double XValue, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Coefficents);
+    }
+    
+    /// <summary>
+    /// IChart2D_Dual Interface
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("E0FE8702-E67C-4EB5-B2CF-0763BD4DF666")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IChart2D_Dual {
+        
+        // Interface: IChart2D_Dual 
+        // GUID: E0FE8702-E67C-4EB5-B2CF-0763BD4DF666
+        
+        /// <summary>
+        /// Refresh
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-550)]
+        void Refresh();
+        
+        /// <summary>
+        /// Load
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        bool Load([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        /// <summary>
+        /// Save
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        bool Save([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        /// <summary>
+        /// CallAction
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        void CallAction(
+                    [System.Runtime.InteropServices.InAttribute()] ActionConstants Action, 
+                    [System.Runtime.InteropServices.InAttribute()] int XCoord, 
+                    [System.Runtime.InteropServices.InAttribute()] int YCoord);
+        
+        /// <summary>
+        /// DrawToDC
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        bool DrawToDC(
+                    [System.Runtime.InteropServices.InAttribute()] int Hdc, 
+                    [System.Runtime.InteropServices.InAttribute()] FormatConstants Format, 
+                    [System.Runtime.InteropServices.InAttribute()] ScaleConstants Scale, 
+                    [System.Runtime.InteropServices.InAttribute()] int Left, 
+                    [System.Runtime.InteropServices.InAttribute()] int Top, 
+                    [System.Runtime.InteropServices.InAttribute()] int Width, 
+                    [System.Runtime.InteropServices.InAttribute()] int Height);
+        
+        /// <summary>
+        /// PrintChart
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        bool PrintChart(
+                    [System.Runtime.InteropServices.InAttribute()] FormatConstants Format, 
+                    [System.Runtime.InteropServices.InAttribute()] ScaleConstants Scale, 
+                    [System.Runtime.InteropServices.InAttribute()] int Left, 
+                    [System.Runtime.InteropServices.InAttribute()] int Top, 
+                    [System.Runtime.InteropServices.InAttribute()] int Width, 
+                    [System.Runtime.InteropServices.InAttribute()] int Height);
+        
+        /// <summary>
+        /// CopyToClipboard
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        bool CopyToClipboard([System.Runtime.InteropServices.InAttribute()] FormatConstants Format);
+        
+        /// <summary>
+        /// DrawToFile
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        bool DrawToFile(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, 
+                    [System.Runtime.InteropServices.InAttribute()] FormatConstants Format);
+        
+        /// <summary>
+        /// ShowChartEditorElement
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        bool ShowChartEditorElement(
+                    [System.Runtime.InteropServices.InAttribute()] short Element, 
+                    [System.Runtime.InteropServices.InAttribute()] bool Show);
+        
+        /// <summary>
+        /// IsChartEditorElementVisible
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        bool IsChartEditorElementVisible([System.Runtime.InteropServices.InAttribute()] short Element);
+        
+        /// <summary>
+        /// LoadURL
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        bool LoadURL([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string URLName);
+        
+        /// <summary>
+        /// SaveImageAsJpeg
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        bool SaveImageAsJpeg(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, 
+                    [System.Runtime.InteropServices.InAttribute()] int Quality, 
+                    [System.Runtime.InteropServices.InAttribute()] bool GrayScale, 
+                    [System.Runtime.InteropServices.InAttribute()] bool OptimizeCompression, 
+                    [System.Runtime.InteropServices.InAttribute()] bool ProgressiveJpeg);
+        
+        /// <summary>
+        /// SaveImageAsPng
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        bool SaveImageAsPng(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, 
+                    [System.Runtime.InteropServices.InAttribute()] bool Interlace);
+        
+        /// <summary>
+        /// AboutBox
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-552)]
+        void AboutBox();
+        
+        /// <summary>
+        /// ValidateInstance
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        void ValidateInstance([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+        
+        /// <summary>
+        /// SaveImageAsJpegBytes
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object SaveImageAsJpegBytes(
+                    [System.Runtime.InteropServices.InAttribute()] int Quality, 
+                    [System.Runtime.InteropServices.InAttribute()] bool GrayScale, 
+                    [System.Runtime.InteropServices.InAttribute()] bool OptimizeCompression, 
+                    [System.Runtime.InteropServices.InAttribute()] bool ProgressiveJpeg);
+        
+        /// <summary>
+        /// SaveImageAsPngBytes
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object SaveImageAsPngBytes([System.Runtime.InteropServices.InAttribute()] bool Interlace);
+        
+        /// <summary>
+        /// SaveImageAsDibBytes
+        /// Member of IChart2D_Dual
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object SaveImageAsDibBytes();
+        
+        /// <summary>
+        /// Reset
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        void Reset();
+    }
+    
+    /// <summary>
+    /// IChartArea Interface
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("4ED75EE7-40D5-44D3-A81D-E9226C8895AC")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IChartArea {
+        
+        // Interface: IChartArea 
+        // GUID: 4ED75EE7-40D5-44D3-A81D-E9226C8895AC
+        
+        /// <summary>
+        /// IsHorizontal
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        bool IsHorizontal {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            set;
+        }
+        
+        /// <summary>
+        /// Border
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        IBorder Border {
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            get;
+        }
+        
+        /// <summary>
+        /// Location
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        ILocation Location {
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            get;
+        }
+        
+        /// <summary>
+        /// Interior
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        IInterior Interior {
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            get;
+        }
+        
+        /// <summary>
+        /// PlotArea
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        IPlotArea PlotArea {
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            get;
+        }
+        
+        /// <summary>
+        /// Bar
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        IBar Bar {
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            get;
+        }
+        
+        /// <summary>
+        /// Pie
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        IPie Pie {
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            get;
+        }
+        
+        /// <summary>
+        /// Markers
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        IMarkerCollection Markers {
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            get;
+        }
+        
+        /// <summary>
+        /// Axes
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        IAxisCollection Axes {
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            get;
+        }
+        
+        /// <summary>
+        /// View3D
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        IView3D View3D {
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            get;
+        }
+        
+        /// <summary>
+        /// Parent
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        object Parent {
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            get;
+        }
+        
+        /// <summary>
+        /// HiLoOpenClose
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        IHiLoOpenClose HiLoOpenClose {
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            get;
+        }
+        
+        /// <summary>
+        /// Candle
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        ICandle Candle {
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            get;
+        }
+        
+        /// <summary>
+        /// AngleUnit
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        AngleUnitConstants AngleUnit {
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            set;
+        }
+        
+        /// <summary>
+        /// Polar
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        IPolar Polar {
+            [System.Runtime.InteropServices.DispIdAttribute(15)]
+            get;
+        }
+        
+        /// <summary>
+        /// IsShowingOutlines
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        bool IsShowingOutlines {
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            set;
+        }
+        
+        /// <summary>
+        /// Bubble
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        IBubble Bubble {
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
+            get;
+        }
+        
+        /// <summary>
+        /// AlarmZones
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        IAlarmZoneCollection AlarmZones {
+            [System.Runtime.InteropServices.DispIdAttribute(18)]
+            get;
+        }
+    }
+}
