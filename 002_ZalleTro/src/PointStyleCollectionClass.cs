@@ -11,8 +11,12 @@ namespace ZalleTro
 
         #region IPointStyleCollection Members
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8), SpecialName][return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern ChartStyle get_Item([In] int Series, [In] int Point);
+        [DispId(8)]
+        public virtual extern ChartStyle this[[In] int Series, [In] int Point]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)][return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ChartStyle Add([In] int Series, [In] int Point);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]

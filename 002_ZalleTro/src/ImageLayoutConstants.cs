@@ -1,0 +1,6 @@
+namespace ZalleTro
+{
+    public enum ImageLayoutConstants : int
+    {
+    }
+}
