@@ -161,6 +161,28 @@ namespace AxZalleTro
     public delegate void _DChart2DEvents_View3DModifyEventHandler(object sender, _DChart2DEvents_View3DModifyEvent e);
     public delegate void _DChart2DEvents_ZoomAxisModifyEventHandler(object sender, _DChart2DEvents_ZoomAxisModifyEvent e);
 
+    public class _DChart2DEvents_ErrorEvent
+    {
+        public short number;
+        public string description;
+        public int scode;
+        public string source;
+        public string helpFile;
+        public int helpContext;
+        public bool cancelDisplay;
+
+        public _DChart2DEvents_ErrorEvent(short number, string description, int scode, string source, string helpFile, int helpContext, bool cancelDisplay)
+        {
+            this.number = number;
+            this.description = description;
+            this.scode = scode;
+            this.source = source;
+            this.helpFile = helpFile;
+            this.helpContext = helpContext;
+            this.cancelDisplay = cancelDisplay;
+        }
+    }
+
     public class _DChart2DEvents_FormatAxisAnnoEvent
     {
         public short axisNum;
@@ -218,6 +240,54 @@ namespace AxZalleTro
         public _DChart2DEvents_ModifyStartEvent(bool isOK)
         {
             this.isOK = isOK;
+        }
+    }
+
+    public class _DChart2DEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DChart2DEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class _DChart2DEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DChart2DEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class _DChart2DEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DChart2DEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
         }
     }
 
