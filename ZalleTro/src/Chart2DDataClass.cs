@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace ZalleTro
 {
-
-
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("6BDCD204-46CC-4398-9546-1E6165ED86BD")]
@@ -275,81 +273,5 @@ namespace ZalleTro
         extern bool IChart2DData.DataPolynomial([MarshalAs(UnmanagedType.Struct)] object xArray, [MarshalAs(UnmanagedType.Struct)] object yArray, [MarshalAs(UnmanagedType.Struct)] object Coefficents);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         extern double IChart2DData.EvaluatePolynomial(double XValue, [MarshalAs(UnmanagedType.Struct)] object Coefficents);
-    }
-
-
-
-    [ComImport]
-    [Guid("8B2EB5AD-AE38-4057-A35A-04D7138A12F6")]
-    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [ClassInterface(ClassInterfaceType.None)]
-    public class Chart2DDataCoordResultClass : IChart2DDataCoordResult_Dual, Chart2DDataCoordResult, IChart2DDataCoordResult
-    {
-        extern RegionConstants IChart2DDataCoordResult.Region
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            set;
-        }
-
-        extern double IChart2DDataCoordResult.X
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            set;
-        }
-
-        extern double IChart2DDataCoordResult.Y
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            set;
-        }
-
-    }
-
-
-
-    [ComImport]
-    [ClassInterface(ClassInterfaceType.None)]
-    [Guid("B360C086-B6A9-410E-92C0-B6C2F9C3C60C")]
-    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class Chart2DDataIndexResultClass : IChart2DDataIndexResult_Dual, Chart2DDataIndexResult, IChart2DDataIndexResult
-    {
-        extern RegionConstants IChart2DDataIndexResult.Region
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            set;
-        }
-
-        extern int IChart2DDataIndexResult.Series
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            set;
-        }
-
-        extern int IChart2DDataIndexResult.Point
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            set;
-        }
-
-        extern int IChart2DDataIndexResult.Distance
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            set;
-        }
-
     }
 }
