@@ -6,7 +6,7 @@ namespace ZalleTro {
     [Guid("19D4C7BF-9607-4DEA-A606-22B4B12849FE")]
     [DefaultMember("_Action")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)2))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ActionMapClass : IActionMap_Dual, ActionMap, IActionMap {
         
         extern ActionConstants IActionMap.Action {

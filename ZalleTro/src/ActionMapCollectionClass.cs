@@ -5,7 +5,7 @@ namespace ZalleTro {
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("A7AA3E0D-7BC6-42F2-A2A3-741EAE7FF659")]
-    [TypeLibType(((short)2))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ActionMapCollectionClass : IActionMapCollection_Dual, ActionMapCollection, IActionMapCollection {
         
         [DispId(3)]
@@ -16,7 +16,7 @@ namespace ZalleTro {
         public extern virtual void Remove([In()] short Message, [In()] short Modifier, [In()] short Keycode);
         
         [DispId(0)]
-        [TypeLibFunc(((short)64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual ActionMap get__Item([In()] short Message, [In()] short Modifier, [In()] short Keycode);
         

@@ -5,11 +5,11 @@ namespace ZalleTro {
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("EFC9E854-DD5B-456C-BB77-4904CB45D3B4")]
-    [TypeLibType(((short)2))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AlarmZoneCollectionClass : IAlarmZoneCollection_Dual, AlarmZoneCollection, IAlarmZoneCollection {
         
         [DispId(0)]
-        [TypeLibFunc(((short)64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual AlarmZone get__Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         

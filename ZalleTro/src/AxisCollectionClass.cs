@@ -5,11 +5,11 @@ namespace ZalleTro {
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("8DE11FA3-EE6E-47B8-B730-22B551B39CA6")]
-    [TypeLibType(((short)2))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisCollectionClass : IAxisCollection_Dual, AxisCollection, IAxisCollection {
         
         [DispId(0)]
-        [TypeLibFunc(((short)64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual Axis get__Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         

@@ -38,7 +38,7 @@ namespace ZalleTro {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-552)]
         public virtual extern void AboutBox();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(29),
-        TypeLibFunc((short) 0x40)]
+        TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void ValidateInstance([In, MarshalAs(UnmanagedType.BStr)] string Name);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(30)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -240,7 +240,7 @@ namespace ZalleTro {
         extern bool _DChart2D.SaveImageAsJpeg([MarshalAs(UnmanagedType.BStr)] string FileName, int Quality, bool GrayScale, bool OptimizeCompression, bool ProgressiveJpeg);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern bool _DChart2D.SaveImageAsPng([MarshalAs(UnmanagedType.BStr)] string FileName, bool Interlace);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void _DChart2D.ValidateInstance([MarshalAs(UnmanagedType.BStr)] string Name);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]

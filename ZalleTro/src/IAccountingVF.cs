@@ -3,9 +3,9 @@ namespace ZalleTro {
     using System.Runtime.InteropServices;
 
     [Guid("DFE515CD-DF4B-4225-ADC0-CE4574D4BDAF")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAccountingVF {
 
         [DispId(1)]

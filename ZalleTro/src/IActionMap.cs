@@ -5,9 +5,9 @@ namespace ZalleTro {
 
     [Guid("731B9A9B-C064-4108-AC40-B4BF725AE1BA")]
     [DefaultMember("_Action")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IActionMap {
 
         [DispId(1)]

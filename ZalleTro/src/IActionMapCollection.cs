@@ -3,9 +3,9 @@ namespace ZalleTro {
     using System.Runtime.InteropServices;
 
     [Guid("995E35AA-C969-4D91-B60E-95CF5665F333")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IActionMapCollection {
 
         [DispId(1)]

@@ -3,7 +3,7 @@ namespace ZalleTro {
     using System.Runtime.InteropServices;
 
     [Guid("7C2B68A1-03C0-41B5-9ABC-3CFBEDE5AF26")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IActionMapCollection_Dual {
 
@@ -20,7 +20,7 @@ namespace ZalleTro {
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         ActionMap get__Item([In] short Message, [In] short Modifier, [In] short Keycode);
 
         [DispId(6)]

@@ -3,9 +3,9 @@ namespace ZalleTro {
     using System.Runtime.InteropServices;
 
     [Guid("510F87C0-79DE-4545-B9CA-F726F1BA2FD2")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAlarmZone {
 
         [DispId(1)]

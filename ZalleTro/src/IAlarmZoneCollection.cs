@@ -3,9 +3,9 @@ namespace ZalleTro {
     using System.Runtime.InteropServices;
 
     [Guid("24DBF382-031A-4456-9187-1C2D3132A83E")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAlarmZoneCollection {
 
         [DispId(5)]

@@ -3,7 +3,7 @@ namespace ZalleTro {
     using System.Runtime.InteropServices;
 
     [Guid("3F674900-9A71-40D6-AD21-DDC83E003D9A")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IAlarmZoneCollection_Dual {
 
@@ -11,7 +11,7 @@ namespace ZalleTro {
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         AlarmZone get__Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
 
         [DispId(3)]

@@ -3,9 +3,9 @@ namespace ZalleTro {
     using System.Runtime.InteropServices;
 
     [Guid("19792F60-B80B-484F-A834-EEA2FAE215FD")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxis {
 
         [DispId(1)]

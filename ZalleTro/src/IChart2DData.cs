@@ -7,7 +7,7 @@ namespace ZalleTro
 	[ComImport,
 	 InterfaceType(ComInterfaceType.InterfaceIsIDispatch),
 	 Guid("D82127BC-41A2-49D4-B0BA-E48DEA38E069"),
-	 TypeLibType((short)4112)]
+	 TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IChart2DData
 	{
 		[DispId(1)]
@@ -121,9 +121,9 @@ namespace ZalleTro
 		bool Sort();
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(13)]
 		bool Save([In, MarshalAs(UnmanagedType.BStr)] string FileName);
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), SpecialName, TypeLibFunc((short)64)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		double get__Y(int Series, int Point);
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), SpecialName, TypeLibFunc((short)64)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void set__Y(int Series, int Point, double p2);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(14)]
 		bool CheckNewPoints(int Series, int NewPoints, ref bool IsOutsideXMin, ref bool IsOutsideXMax, ref bool IsOutsideYMin, ref bool IsOutsideYMax);

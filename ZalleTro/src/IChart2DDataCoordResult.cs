@@ -7,7 +7,7 @@ namespace ZalleTro
 	[ComImport,
 	 InterfaceType(ComInterfaceType.InterfaceIsIDispatch),
 	 Guid("B07CE3AB-AB76-4C1C-A5BB-6546BF9B1D95"),
-	 TypeLibType((short)4112)]
+	 TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IChart2DDataCoordResult
 	{
 		[DispId(1)]

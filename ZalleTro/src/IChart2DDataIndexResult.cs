@@ -7,7 +7,7 @@ namespace ZalleTro
 	[ComImport,
 	 InterfaceType(ComInterfaceType.InterfaceIsIDispatch),
 	 Guid("E3D96944-A015-400A-9CB7-789D8CDA8C8E"),
-	 TypeLibType((short)4112)]
+	 TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IChart2DDataIndexResult
 	{
 		[DispId(1)]

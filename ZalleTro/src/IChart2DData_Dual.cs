@@ -3,7 +3,7 @@ namespace ZalleTro {
     /// IChart2DData_Dual Interface
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("2374433F-50F7-4706-91F4-5E30C0FAD431")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IChart2DData_Dual {
         
@@ -90,14 +90,14 @@ namespace ZalleTro {
         /// _Y. Accessors are excluded for Get.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         double get__Y([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int Point);
         
         /// <summary>
         /// _Y. Accessors are excluded for Set.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void set__Y([System.Runtime.InteropServices.InAttribute()] int Series, [System.Runtime.InteropServices.InAttribute()] int Point, [System.Runtime.InteropServices.InAttribute()] double pVal);
         
         /// <summary>

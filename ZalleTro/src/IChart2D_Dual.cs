@@ -3,7 +3,7 @@ namespace ZalleTro {
     /// IChart2D_Dual Interface
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("E0FE8702-E67C-4EB5-B2CF-0763BD4DF666")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IChart2D_Dual {
         
@@ -138,7 +138,7 @@ namespace ZalleTro {
         /// Member of IChart2D_Dual
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(29)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void ValidateInstance([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
         
         /// <summary>

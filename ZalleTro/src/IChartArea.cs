@@ -3,7 +3,7 @@ namespace ZalleTro {
     /// IChartArea Interface
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("4ED75EE7-40D5-44D3-A81D-E9226C8895AC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IChartArea {

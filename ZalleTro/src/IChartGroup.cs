@@ -5,7 +5,7 @@ namespace ZalleTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1010), DefaultMember("_ChartType"), Guid("7DBEB532-3142-4B0A-A2BA-9746794A1A5A"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), DefaultMember("_ChartType"), Guid("7DBEB532-3142-4B0A-A2BA-9746794A1A5A"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IChartGroup
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]

@@ -4,7 +4,7 @@ namespace ZalleTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1010), Guid("E357507C-486B-4DC7-AE5D-99E8190B4CEF"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("E357507C-486B-4DC7-AE5D-99E8190B4CEF"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IChartGroupCollection
     {
         [DispId(1)]

@@ -5,7 +5,7 @@ namespace ZalleTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1050), DefaultMember("_ChartType"), Guid("CCDF7E13-78A4-4107-A214-DF296ED30F74"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("_ChartType"), Guid("CCDF7E13-78A4-4107-A214-DF296ED30F74"), ComImport]
     public interface IChartGroup_Dual
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]

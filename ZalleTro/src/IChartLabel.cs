@@ -6,7 +6,7 @@ namespace ZalleTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1010), DefaultMember("_IsShowing"), Guid("23982D87-EBE5-4441-A65D-F5611CFB53DF"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), DefaultMember("_IsShowing"), Guid("23982D87-EBE5-4441-A65D-F5611CFB53DF"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IChartLabel
     {
         [DispId(1)]

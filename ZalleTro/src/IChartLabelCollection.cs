@@ -4,7 +4,7 @@ namespace ZalleTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1010), Guid("6228DF4B-15AD-4C95-86A9-F73DD1374FE2"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("6228DF4B-15AD-4C95-86A9-F73DD1374FE2"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IChartLabelCollection
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)] [return: MarshalAs(UnmanagedType.Interface)]

@@ -4,7 +4,7 @@ namespace ZalleTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1010), Guid("A1609355-3571-4C54-819A-851E64C78DE0"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("A1609355-3571-4C54-819A-851E64C78DE0"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IChartStyle
     {
         [DispId(1)]
