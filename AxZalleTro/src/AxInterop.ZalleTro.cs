@@ -8,7 +8,6 @@ namespace AxZalleTro
     {
         private AxChart2D parent;
 
-        // Methods
         public AxChart2DEventMulticaster(AxChart2D parent)
         {
             this.parent = parent;
@@ -16,14 +15,12 @@ namespace AxZalleTro
 
         public virtual void Click()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnClickEvent(this.parent, e);
+            this.parent.RaiseOnClickEvent(this.parent, new EventArgs());
         }
 
         public virtual void DblClick()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnDblClick(this.parent, e);
+            this.parent.RaiseOnDblClick(this.parent, new EventArgs());
         }
 
         public virtual void Error(short number, ref string description, int scode, string source, string helpFile, int helpContext, ref bool cancelDisplay)
@@ -75,8 +72,7 @@ namespace AxZalleTro
 
         public virtual void ModifyEnd()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnModifyEnd(this.parent, e);
+            this.parent.RaiseOnModifyEnd(this.parent, new EventArgs());
         }
 
         public virtual void ModifyStart(ref bool isOK)
@@ -141,8 +137,7 @@ namespace AxZalleTro
 
         public virtual void ZoomTransformReset()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnZoomTransformReset(this.parent, e);
+            this.parent.RaiseOnZoomTransformReset(this.parent, new EventArgs());
         }
     }
 

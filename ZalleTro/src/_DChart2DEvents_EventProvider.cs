@@ -35,8 +35,8 @@ namespace ZalleTro
         void Init()
         {
             IConnectionPoint pCP;
-            // This interface ID must name the outgoing interface that the sink helpers implement,
-            // because each add_ method passes its helper to Advise cast to _DChart2DEvents.
+            // This interface ID must name _DChart2DEvents, the outgoing interface that the sink
+            // helpers passed to Advise implement.
             Guid _EventsGUID = new Guid(0xB1BE035E, 0xEADF, 0x47B9, 0x97, 0x57, 0x0A, 0x75, 0x2A, 0x02, 0x0C, 0xC5);
             // If the container does not support the interface, the failing HRESULT surfaces as an
             // exception through interop, m_ConnectionPoint stays null, and the next add_ call
@@ -71,7 +71,7 @@ namespace ZalleTro
                 // Advise writes its cookie straight into the helper's m_dwCookie field, and that
                 // cookie is the only key remove_Click later gives to Unadvise. If Advise throws,
                 // the helper is never added to the list.
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the Click slot is filled, and the helper's other delegate fields stay null.
                 // The remove_ methods rely on this: each one looks only at helpers whose own slot
                 // is non-null.
@@ -151,7 +151,7 @@ namespace ZalleTro
                 // A fresh helper per call means each double-click subscription can be unadvised on
                 // its own through its own cookie.
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // The delegate is stored after Advise returns, and only in the DblClick slot, so
                 // remove_DblClick finds the helper by this slot alone.
                 pSink.m_DblClickDelegate = handler;
@@ -215,7 +215,7 @@ namespace ZalleTro
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
                 // Advise runs before the list append, so a failing Advise leaves the list exactly
                 // as it was.
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_ErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
             }
@@ -271,9 +271,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                // The helper is cast to the event interface before boxing to object, so Advise
-                // receives it as the interface the connection point serves.
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_KeyDownDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
             }
@@ -328,7 +326,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the KeyPress slot is set, which keeps this helper invisible to every
                 // remove_ method except remove_KeyPress.
                 pSink.m_KeyPressDelegate = handler;
@@ -386,7 +384,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // The KeyUp slot is the only one filled, which remove_KeyUp uses to recognise this
                 // helper.
                 pSink.m_KeyUpDelegate = handler;
@@ -445,7 +443,7 @@ namespace ZalleTro
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
                 // If Init created the connection point just before this call, this Advise is the
                 // first connection made on it.
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_MouseDownDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
             }
@@ -501,7 +499,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // The delegate goes only into the MouseMove slot, and the other slots stay null.
                 pSink.m_MouseMoveDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
@@ -556,7 +554,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the MouseUp slot is filled, so this helper is found only by remove_MouseUp.
                 pSink.m_MouseUpDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
@@ -612,7 +610,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Setting only the ModifyEnd slot ties this helper to remove_ModifyEnd.
                 pSink.m_ModifyEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
@@ -667,7 +665,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the ModifyStart slot is set, and the other delegate fields keep their null
                 // default.
                 pSink.m_ModifyStartDelegate = handler;
@@ -723,7 +721,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // The delegate is stored only in the PlotAreaModify slot.
                 pSink.m_PlotAreaModifyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
@@ -779,7 +777,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the View3DModify slot is filled, so remove_View3DModify alone can match
                 // this helper.
                 pSink.m_View3DModifyDelegate = handler;
@@ -834,7 +832,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // The Resize slot is the only one set on this helper.
                 pSink.m_ResizeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
@@ -889,7 +887,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the Repaint slot holds a delegate on this helper.
                 pSink.m_RepaintDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
@@ -945,7 +943,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the ZoomAxisModify slot is set on this helper.
                 pSink.m_ZoomAxisModifyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
@@ -999,7 +997,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the FormatAxisAnno slot is filled on this helper.
                 pSink.m_FormatAxisAnnoDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
@@ -1055,7 +1053,7 @@ namespace ZalleTro
                 }
 
                 _DChart2DEvents_SinkHelper pSink = new _DChart2DEvents_SinkHelper();
-                m_ConnectionPoint.Advise((object)(_DChart2DEvents)pSink, out pSink.m_dwCookie);
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the ZoomTransformReset slot is set on this helper.
                 pSink.m_ZoomTransformResetDelegate = handler;
                 this.m_aEventSinkHelpers.Add(pSink);
